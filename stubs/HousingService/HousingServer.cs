@@ -22,7 +22,7 @@ namespace HousingService
 
         public HousingServer(string aDomain, string aUsername, string aPassword, int aPort, string aRecordsFile)
         {
-            mAuthorization = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(aDomain + "\\" + aUsername + ":" + aPassword));
+            mAuthorization = "Basic " + Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(aDomain + "\\" + aUsername + ":" + aPassword));
             mRecords = XElement.Load(aRecordsFile);
             mListener.Prefixes.Add("http://localhost:" + aPort + "/");
         }
@@ -80,7 +80,7 @@ namespace HousingService
             string lUser = "(none)";
             if (lAuthorization != null && lAuthorization.StartsWith("Basic "))
             {
-                string lCredentials = Encoding.UTF8.GetString(Convert.FromBase64String(lAuthorization.Substring(6)));
+                string lCredentials = Encoding.GetEncoding("ISO-8859-1").GetString(Convert.FromBase64String(lAuthorization.Substring(6)));
                 lUser = lCredentials.Split(':')[0];
             }
             string lOperation = lAction.Substring(lAction.LastIndexOf('/') + 1);
@@ -107,7 +107,7 @@ namespace HousingService
             {
                 XElement lRequest = XElement.Load(aContext.Request.InputStream).Descendants(cEmpire + "findContactUrls").First();
                 string lSearch = (string)lRequest.Descendants(cEmpire + "searchString").FirstOrDefault() ?? "";
-                XElement[] lFound = mRecords.Elements().Where(r => r.Value.Contains(lSearch)).ToArray();
+                XElement[] lFound = mRecords.Elements().Where(r => r.DescendantsAndSelf().Any(e => !e.HasElements && e.Value.Contains(lSearch))).ToArray();
                 Console.WriteLine(lOperation + " " + lUser + ": " + lFound.Length + " records");
                 lBody = new XElement(cEmpire + "findContactUrlsResponse",
                     new XElement(cEmpire + "contacts", lFound.Where(r => r.Name.LocalName == "contact")),
