@@ -14,6 +14,8 @@ namespace HousingService
     {
         static readonly XNamespace cSoap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace cEmpire = "urn:dsa-vision:empire:20090100";
+        // The Housing client under Mono sends Basic credentials in ISO-8859-1.
+        static readonly Encoding cCredentialsEncoding = Encoding.GetEncoding("ISO-8859-1");
         const string cFindContactUrls = "urn:dsa-vision:empire:20090100/IHousingContract/findContactUrls";
 
         readonly string mAuthorization;
@@ -22,7 +24,7 @@ namespace HousingService
 
         public HousingServer(string aDomain, string aUsername, string aPassword, int aPort, string aRecordsFile)
         {
-            mAuthorization = "Basic " + Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(aDomain + "\\" + aUsername + ":" + aPassword));
+            mAuthorization = "Basic " + Convert.ToBase64String(cCredentialsEncoding.GetBytes(aDomain + "\\" + aUsername + ":" + aPassword));
             mRecords = XElement.Load(aRecordsFile);
             mListener.Prefixes.Add("http://localhost:" + aPort + "/");
         }
@@ -80,7 +82,7 @@ namespace HousingService
             string lUser = "(none)";
             if (lAuthorization != null && lAuthorization.StartsWith("Basic "))
             {
-                string lCredentials = Encoding.GetEncoding("ISO-8859-1").GetString(Convert.FromBase64String(lAuthorization.Substring(6)));
+                string lCredentials = cCredentialsEncoding.GetString(Convert.FromBase64String(lAuthorization.Substring(6)));
                 lUser = lCredentials.Split(':')[0];
             }
             string lOperation = lAction.Substring(lAction.LastIndexOf('/') + 1);
