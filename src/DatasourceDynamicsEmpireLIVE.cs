@@ -112,7 +112,7 @@ namespace BralaTix
             messageInfo lMessageInfo = new messageInfo();
             customer[] lCustomers;
             vendor[] lVendors;
-            errorInfo lErrorInfo = new errorInfo();
+            errorInfo lErrorInfo;
             // The search result and the returned errorInfo are discarded; only an exception thrown
             // by the call, such as a rejected login, makes initialization fail.
             lService.findContactUrls(new contactSearchParameters()
